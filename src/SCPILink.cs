@@ -232,7 +232,7 @@ namespace RemoteKernel
         [return: MarshalAs(UnmanagedType.U1)]
         bool S__CONF_CUN_CCO(int Value, int[] Suffix, int SubServiceID);
         [return: MarshalAs(UnmanagedType.U1)]
-        bool Q__CONF_CUN_HAF(string Value, int[] Suffix, int SubServiceID);
+        bool Q__CONF_CUN_HAF(ref string Value, int[] Suffix, int SubServiceID);
         [return: MarshalAs(UnmanagedType.U1)]
         bool S__CONF_CUN_HAF(string Value, int[] Suffix, int SubServiceID);
         [return: MarshalAs(UnmanagedType.U1)]
