@@ -21,7 +21,7 @@ namespace RemoteKernel
         public static SCPILink Create(Dictionary<string, object> readings)
         {
             SCPILink link = Create<SCPILink, Instrument>();
-            ((Instrument)(object)link).settings = readings;
+            ((Instrument)link).settings = readings;
             return link;
         }
 
